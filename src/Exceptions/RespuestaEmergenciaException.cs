@@ -1,0 +1,6 @@
+namespace Exceptions
+{
+    class RespuestaEmergenciaException
+    {
+    }
+}
